@@ -163,9 +163,8 @@ namespace Toolbert
             pushLockScreen.Enabled = tfEnable;
             pushMore.Enabled = tfEnable;
 
-            // Ends with a refresh from the cached flags, which may predate the service calls just
-            // made.
-            UpdateWindow();
+            // Ends with a fresh read of the services, which the timer shows when the worker ends.
+            UpdateServicesStatusBackground();
         }
 
         private void pushWindowsStore_Click(object sender, EventArgs e)
@@ -223,7 +222,7 @@ namespace Toolbert
         {
             More morewindow = new More();
             morewindow.ShowDialog();
-            UpdateWindow();
+            UpdateServicesStatusBackground();
         }
 
         private void chkUpdateServiceRunning_CheckedChanged(object sender, EventArgs e)
