@@ -16,6 +16,7 @@ namespace Toolbert
             // ShowDialog blocks until the dialog closes, so only one owner editor is open at a
             // time.
             registeredowner.ShowDialog();
+            registeredowner.Dispose();
         }
     }
 }

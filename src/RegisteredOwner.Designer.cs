@@ -69,7 +69,7 @@ namespace Toolbert
             this.tableLayoutPanel1.ColumnCount = 2;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.Controls.Add(this.pushQuit, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.pushQuit, 1, 1);
             this.tableLayoutPanel1.Controls.Add(this.pushEdit, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.pushReadRegisteredOwner, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.pushSwitch, 0, 1);

@@ -61,9 +61,9 @@ namespace Toolbert
             }
             catch (Exception ex)
             {
-                // Any failure, such as lacking rights to write, shows up as the organization text
-                // instead of a dialog.
-                textRegisteredOrganization.Text = ex.Message;
+                // Any failure, such as lacking rights to write, is shown in a dialog and never
+                // lands in a text box, from where a later save would write it.
+                MessageBox.Show(ex.Message);
             }
     
             // Loading the boxes fires TextChanged, so the flag is reset only after the read.
@@ -120,6 +120,7 @@ namespace Toolbert
             {
                 // Leaving edit mode locks the boxes before the save prompt.
                 pushReadRegisteredOwner.Enabled = true;
+                pushSwitch.Enabled = Environment.Is64BitOperatingSystem;
                 textRegisteredOrganization.ReadOnly = true;
                 textRegisteredOwner.ReadOnly = true;
 
@@ -147,8 +148,10 @@ namespace Toolbert
                 textRegisteredOrganization.TabStop = true;
                 textRegisteredOwner.TabStop = true;
 
-                // Reading is blocked while editing so it cannot overwrite unsaved text.
+                // Reading and switching the view, which rereads, are blocked while editing so
+                // neither can overwrite unsaved text.
                 pushReadRegisteredOwner.Enabled = false;
+                pushSwitch.Enabled = false;
                 textRegisteredOrganization.ReadOnly = false;
                 textRegisteredOwner.ReadOnly = false;
 

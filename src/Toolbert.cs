@@ -38,7 +38,8 @@ namespace Toolbert
             if (Environment.OSVersion.Platform != PlatformID.Win32NT)
             {
                 MessageBox.Show("This program is really meant for Windows 10.", "Toolbert is really worried...");
-                Application.Exit();
+                // Application.Exit has no effect before Application.Run starts the message loop.
+                System.Environment.Exit(0);
             }
             services = new Services();
 
@@ -163,8 +164,12 @@ namespace Toolbert
             pushLockScreen.Enabled = tfEnable;
             pushMore.Enabled = tfEnable;
 
-            // Ends with a fresh read of the services, which the timer shows when the worker ends.
-            UpdateServicesStatusBackground();
+            // Enabling ends the action with a fresh read of the services, which the timer shows
+            // when the worker ends; a read started before the action could only show stale flags.
+            if (tfEnable)
+            {
+                UpdateServicesStatusBackground();
+            }
         }
 
         private void pushWindowsStore_Click(object sender, EventArgs e)
@@ -222,6 +227,7 @@ namespace Toolbert
         {
             More morewindow = new More();
             morewindow.ShowDialog();
+            morewindow.Dispose();
             UpdateServicesStatusBackground();
         }
 

@@ -269,6 +269,7 @@ namespace Toolbert.Tests
 
                 textOwner.Text = "Eve Editor";
                 textOrganization.Text = "";
+                Click(owner, "pushSwitch");
                 List<string> shown = Click(owner, "pushEdit", prompt => prompt.DialogResult = DialogResult.Yes);
                 Assert.AreEqual(new[] { "Toolbert is wondering..." }, shown);
                 Assert.AreEqual("Eve Editor", GetOwnerValue("RegisteredOwner"));
