@@ -37,7 +37,7 @@ namespace Toolbert
             this.pushWindowsStore = new System.Windows.Forms.Button();
             this.layUpdateService = new System.Windows.Forms.TableLayoutPanel();
             this.chkUpdateServiceRunning = new System.Windows.Forms.CheckBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblUpdateService = new System.Windows.Forms.Label();
             this.chkUpdateServiceEnabled = new System.Windows.Forms.CheckBox();
             this.linkAbout = new System.Windows.Forms.LinkLabel();
             this.layPuppetService = new System.Windows.Forms.TableLayoutPanel();
@@ -139,7 +139,7 @@ namespace Toolbert
             this.layUpdateService.ColumnCount = 1;
             this.layUpdateService.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.layUpdateService.Controls.Add(this.chkUpdateServiceRunning, 0, 1);
-            this.layUpdateService.Controls.Add(this.label1, 0, 0);
+            this.layUpdateService.Controls.Add(this.lblUpdateService, 0, 0);
             this.layUpdateService.Controls.Add(this.chkUpdateServiceEnabled, 0, 2);
             this.layUpdateService.Location = new System.Drawing.Point(3, 3);
             this.layUpdateService.Name = "layUpdateService";
@@ -161,14 +161,14 @@ namespace Toolbert
             this.chkUpdateServiceRunning.UseVisualStyleBackColor = true;
             this.chkUpdateServiceRunning.CheckedChanged += new System.EventHandler(this.chkUpdateServiceRunning_CheckedChanged);
             // 
-            // label1
+            // lblUpdateService
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(3, 0);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(81, 13);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "Update Service";
+            this.lblUpdateService.AutoSize = true;
+            this.lblUpdateService.Location = new System.Drawing.Point(3, 0);
+            this.lblUpdateService.Name = "lblUpdateService";
+            this.lblUpdateService.Size = new System.Drawing.Size(81, 13);
+            this.lblUpdateService.TabIndex = 1;
+            this.lblUpdateService.Text = "Update Service";
             // 
             // chkUpdateServiceEnabled
             // 
@@ -277,7 +277,7 @@ namespace Toolbert
         private System.Windows.Forms.TableLayoutPanel layUpdateService;
         private System.Windows.Forms.CheckBox chkUpdateServiceRunning;
         private System.Windows.Forms.CheckBox chkUpdateServiceEnabled;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblUpdateService;
         private System.Windows.Forms.LinkLabel linkAbout;
         private System.Windows.Forms.TableLayoutPanel layPuppetService;
         private System.Windows.Forms.CheckBox chkPuppetServiceRunning;
