@@ -31,14 +31,14 @@ namespace Toolbert
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RegisteredOwner));
             this.lblRegisteredOrganization = new System.Windows.Forms.Label();
             this.textRegisteredOrganization = new System.Windows.Forms.TextBox();
-            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.layButtons = new System.Windows.Forms.TableLayoutPanel();
             this.pushQuit = new System.Windows.Forms.Button();
             this.pushEdit = new System.Windows.Forms.Button();
             this.pushReadRegisteredOwner = new System.Windows.Forms.Button();
             this.pushSwitch = new System.Windows.Forms.Button();
             this.textRegisteredOwner = new System.Windows.Forms.TextBox();
             this.lblRegisteredOwner = new System.Windows.Forms.Label();
-            this.tableLayoutPanel1.SuspendLayout();
+            this.layButtons.SuspendLayout();
             this.SuspendLayout();
             // 
             // lblRegisteredOrganization
@@ -62,24 +62,24 @@ namespace Toolbert
             this.textRegisteredOrganization.TabStop = false;
             this.textRegisteredOrganization.TextChanged += new System.EventHandler(this.textRegistered_TextChanged);
             // 
-            // tableLayoutPanel1
+            // layButtons
             // 
-            this.tableLayoutPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.layButtons.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.tableLayoutPanel1.ColumnCount = 2;
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.Controls.Add(this.pushQuit, 1, 1);
-            this.tableLayoutPanel1.Controls.Add(this.pushEdit, 1, 0);
-            this.tableLayoutPanel1.Controls.Add(this.pushReadRegisteredOwner, 0, 0);
-            this.tableLayoutPanel1.Controls.Add(this.pushSwitch, 0, 1);
-            this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 90);
-            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.RowCount = 2;
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(260, 159);
-            this.tableLayoutPanel1.TabIndex = 4;
+            this.layButtons.ColumnCount = 2;
+            this.layButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.layButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.layButtons.Controls.Add(this.pushQuit, 1, 1);
+            this.layButtons.Controls.Add(this.pushEdit, 1, 0);
+            this.layButtons.Controls.Add(this.pushReadRegisteredOwner, 0, 0);
+            this.layButtons.Controls.Add(this.pushSwitch, 0, 1);
+            this.layButtons.Location = new System.Drawing.Point(12, 90);
+            this.layButtons.Name = "layButtons";
+            this.layButtons.RowCount = 2;
+            this.layButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.layButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.layButtons.Size = new System.Drawing.Size(260, 159);
+            this.layButtons.TabIndex = 4;
             // 
             // pushQuit
             // 
@@ -162,14 +162,14 @@ namespace Toolbert
             this.ClientSize = new System.Drawing.Size(284, 261);
             this.Controls.Add(this.textRegisteredOwner);
             this.Controls.Add(this.lblRegisteredOwner);
-            this.Controls.Add(this.tableLayoutPanel1);
+            this.Controls.Add(this.layButtons);
             this.Controls.Add(this.textRegisteredOrganization);
             this.Controls.Add(this.lblRegisteredOrganization);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MinimumSize = new System.Drawing.Size(300, 300);
             this.Name = "RegisteredOwner";
             this.Text = "Registered Owner";
-            this.tableLayoutPanel1.ResumeLayout(false);
+            this.layButtons.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -179,7 +179,7 @@ namespace Toolbert
 
         private System.Windows.Forms.Label lblRegisteredOrganization;
         private System.Windows.Forms.TextBox textRegisteredOrganization;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.TableLayoutPanel layButtons;
         private System.Windows.Forms.Button pushSwitch;
         private System.Windows.Forms.Button pushEdit;
         private System.Windows.Forms.Button pushReadRegisteredOwner;
