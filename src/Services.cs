@@ -86,8 +86,6 @@ namespace Toolbert {
                 // Have to search case sensitive
                 if(mo.GetPropertyValue("Name").ToString() == sServiceName) {
 
-                ManagementBaseObject inputParams = mo.GetMethodParameters("ChangeStartMode"); 
-
                 bool tfServiceWasDisabled = false;
 
                 // Must switch from disable to manual service can be started
