@@ -50,11 +50,8 @@ namespace Toolbert
                 }
 
                 // A missing value comes back as null and leaves the text box empty.
-                string strRegisteredOwner        = (String)rKey.GetValue(@"RegisteredOwner");
-                string strRegisteredOrganization = (String)rKey.GetValue("RegisteredOrganization");
-
-                textRegisteredOwner.Text        = strRegisteredOwner;
-                textRegisteredOrganization.Text = strRegisteredOrganization;            
+                textRegisteredOwner.Text        = (String)rKey.GetValue(@"RegisteredOwner");
+                textRegisteredOrganization.Text = (String)rKey.GetValue("RegisteredOrganization");
 
                 // Close is skipped if anything above throws.
                 rKey.Close();
@@ -130,9 +127,7 @@ namespace Toolbert
                 // write back data?
                 if (tfEdited)
                 {
-                    string strMsg = "Toolbert is wondering...";
-
-                    DialogResult dialogResult = MessageBox.Show("Save changes to registry?", strMsg, MessageBoxButtons.YesNoCancel);
+                    DialogResult dialogResult = MessageBox.Show("Save changes to registry?", "Toolbert is wondering...", MessageBoxButtons.YesNoCancel);
 
                     // No and Cancel both keep the edited text on screen without writing it.
                     if (dialogResult == DialogResult.Yes)

@@ -49,8 +49,7 @@ namespace Toolbert
 #region Threading
         private void UpdateServicesStatusBackground()
         {
-            System.Threading.ThreadStart simple = new System.Threading.ThreadStart(this.UpdateServicesStatus);
-            thread = new System.Threading.Thread(simple);
+            thread = new System.Threading.Thread(this.UpdateServicesStatus);
             thread.Start();
             // The timer polls for the worker to finish; the worker never touches controls itself,
             // so results reach the window only on the UI thread through timerServices_Tick.
